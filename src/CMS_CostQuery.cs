@@ -183,7 +183,7 @@ namespace 成本核算系统
                                 " (Productionperiod,OutputN,ProductId ,YieldTableId,CloseAccounts) " +
                                 " select Productionperiod,OutputN,ProductId ,YieldTableId ,CloseAccounts from TBOutput " +
 
-                                " where TBOutput.CloseAccounts=0 and DATEDIFF('m' ,TBOutput.Productionperiod ,dt1)=0 ";
+                                " where TBOutput.CloseAccounts=0 and DATEDIFF('m' ,TBOutput.Productionperiod ,@dt1)=0 ";
             OleDbParameter[] parameters3 ={
                     new OleDbParameter("@dt1",dt1 ) 
                    };

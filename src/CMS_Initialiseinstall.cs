@@ -112,7 +112,7 @@ namespace 成本核算系统
 
         private void CMS_Initialiseinstall_Load(object sender, EventArgs e)
         {
-            DTP_InitialiseDate.Text = DateTime.Now.ToString();                        //加载日期和时间
+            DTP_InitialiseDate.Value = DateTime.Now;                        //加载日期和时间
         }
 
         /// <summary>

@@ -156,7 +156,7 @@ namespace 成本核算系统
         }
         private void BindComboBox()
         {
-            listOnit = ReadTextFileToList(Application.StartupPath + "\\1.txt");
+            listOnit = ReadTextFileToList(Path.Combine(Application.StartupPath, "1.txt"));
             cbo_Unit.Items.AddRange(listOnit.ToArray());
         }
         private void cbo_Unit_Leave(object sender, EventArgs e)
@@ -219,7 +219,7 @@ namespace 成本核算系统
         }
         private void cmd_Modi_Click(object sender, EventArgs e)
         {
-            string sql = "update TBProductList set ProductName=@ProductName1, Unit=@Unit1, EquivalentRatio=EquivalentRatio1 where ProductId=@ProductId1";
+            string sql = "update TBProductList set ProductName=@ProductName1, Unit=@Unit1, EquivalentRatio=@EquivalentRatio1 where ProductId=@ProductId1";
             OleDbParameter[] parameters ={ 
                                            new OleDbParameter("@ProductName1",ProductName1), 
                                            new OleDbParameter("@Unit1",Unit1),

@@ -414,7 +414,7 @@ namespace 成本核算系统
             rowindex = e.RowIndex;
             try
             {
-                this.dtp_Productionperiod.Text = DGV.Rows[rowindex].Cells["DGV_Productionperiod"].Value.ToString();
+                this.dtp_Productionperiod.Value = DateTime.Parse(DGV.Rows[rowindex].Cells["DGV_Productionperiod"].Value.ToString());
                 this.cbo_ProductName.Text = DGV.Rows[rowindex].Cells["DGV_ProductName"].Value.ToString();
                 this.cbo_Unit.Text = DGV.Rows[rowindex].Cells["DGV_Unit"].Value.ToString();
                 this.txt_Output.Text = DGV.Rows[rowindex].Cells["DGV_Output"].Value.ToString();
@@ -692,7 +692,7 @@ namespace 成本核算系统
         {
             try
             {
-                this.dtp_Productionperiod.Text = DGV.CurrentRow.Cells["DGV_Productionperiod"].Value.ToString();
+                this.dtp_Productionperiod.Value = DateTime.Parse(DGV.CurrentRow.Cells["DGV_Productionperiod"].Value.ToString());
                 this.cbo_ProductName.Text = DGV.CurrentRow.Cells["DGV_ProductName"].Value.ToString();
                 this.cbo_Unit.Text = DGV.CurrentRow.Cells["DGV_Unit"].Value.ToString();
                 this.txt_Output.Text = DGV.CurrentRow.Cells["DGV_Output"].Value.ToString();

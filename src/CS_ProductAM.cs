@@ -129,7 +129,7 @@ namespace 成本核算系统
                     ProductName1 = this.cbo_ProductName.Text;
                     Unit1 = this.cbo_Unit.Text;
                     ProductId1 = CM_ProductEqu.ProductId2;
-                    string sql2 = "update TBProductList set ProductName=@ProductName1, Unit=@Unit1, EquivalentRatio=EquivalentRatio1 where ProductId=@ProductId1";
+                    string sql2 = "update TBProductList set ProductName=@ProductName1, Unit=@Unit1, EquivalentRatio=@EquivalentRatio1 where ProductId=@ProductId1";
                     OleDbParameter[] parameters2 = 
                 {
                      new OleDbParameter("@ProductName1",ProductName1),

@@ -310,7 +310,7 @@ namespace 成本核算系统
                               "Provider=Microsoft.Jet.OLEDB.4.0;" +
                               "Data Source=C:\\sTemp3.mdb;" +
                               "Jet OLEDB:Database Password = YOUR_DB_PASSWORD; ";
-            System.IO.File.Copy(Application.StartupPath + "\\CAMSW.mdb", "C:\\sTemp3.mdb");
+            System.IO.File.Copy(Path.Combine(Application.StartupPath, "CAMSW.mdb"), "C:\\sTemp3.mdb");
             AccessCompact("C:\\sTemp3.mdb");
             System.IO.File.Delete("C:\\sTemp3.mdb");
         }
