@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using System.Windows.Forms;
+
+namespace 成本核算系统
+{
+    /// <summary>
+    /// 成本查询
+    /// </summary>
+    public partial class CMS_Inquiry : Form
+    {
+        AutoTimeClose mb1 = new AutoTimeClose();
+
+        public CMS_Inquiry()
+        {
+            InitializeComponent();
+        }
+
+        private void CMS_Inquiry_Load(object sender, EventArgs e)
+        {
+            dtp_Productionperiod.Value = CMS_Initialiseinstall.PNotCosingDate;
+        }
+
+        private void cmd_Find_Click(object sender, EventArgs e)
+        {
+            string sql = "select Productionperiod as 期间, ProductName as 产品名称, Unit as 单位, OutputN as 产量, EquivalentRatio as 系数, EquivalentConversion as 折算量, " +
+                         "RealityMaterial as 直接材料, RealityWork as 直接人工, RealityMake as 制造费用, RealityCost as 合计 from TBRealityCost where DATEDIFF('m',Productionperiod,@dt1)=0";
+            DataTable dt = DbHelperOleDb.ExecuteDataTable(sql, new OleDbParameter("@dt1", dtp_Productionperiod.Value));
+            if (dt.Rows.Count == 0)
+            {
+                dgv_Inquiry.DataSource = null;
+                mb1.autoTimeCloseMessageBox(3000, "没有查找到数据!");
+                return;
+            }
+            foreach (DataRow row in dt.Rows)
+            {
+                row["期间"] = DateTime.Parse(row["期间"].ToString()).ToString("yyyy年M月");
+            }
+            dgv_Inquiry.DataSource = dt;
+        }
+
+        private void cmd_Cancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
