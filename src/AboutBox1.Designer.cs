@@ -67,7 +67,7 @@ namespace 成本核算系统
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "AboutBox1";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "关于 成本核算系统";
             this.ResumeLayout(false);
             this.PerformLayout();

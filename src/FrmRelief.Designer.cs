@@ -49,7 +49,7 @@ namespace 成本核算系统
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FrmRelief";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "免责申明";
             this.ResumeLayout(false);
         }
