@@ -82,7 +82,7 @@ namespace 成本核算系统.Tests
             CMS_Reportfcp report = Embedded<CMS_Reportfcp>(main);
             Click(report, "cmd_Find");
             Assert.AreEqual(new[] { "甲产品/100/1800/18", "乙产品/30/1400/46.67", "合计//3200/" },
-                Rows(Find<DataGridView>(report, "dgv_Report"), "产品名称", "产量", "总成本", "单位成本"));
+                Rows(Find<DataGridView>(report, "dgv_Inquiry"), "产品名称", "产量", "总成本", "单位成本"));
         }
 
         [Test]
@@ -99,7 +99,7 @@ namespace 成本核算系统.Tests
             Find<DateTimePicker>(report, "dtp_Productionperiod").Value = new DateTime(2026, 4, 1);
             Click(report, "cmd_Find");
             Assert.AreEqual(new[] { "没有查找到数据!", "没有查找到数据!" }, Prompts);
-            Assert.AreEqual(0, Find<DataGridView>(report, "dgv_Report").Rows.Count);
+            Assert.AreEqual(0, Find<DataGridView>(report, "dgv_Inquiry").Rows.Count);
         }
     }
 }

@@ -19,6 +19,7 @@ namespace 成本核算系统.Tests
         readonly Queue<Action<Form>> steps = new Queue<Action<Form>>();
         readonly HashSet<Form> seen = new HashSet<Form>();
         readonly List<string> unexpected = new List<string>();
+        readonly List<string> failed = new List<string>();
         Timer timer;
 
         [SetUp]
@@ -35,6 +36,7 @@ namespace 成本核算系统.Tests
             steps.Clear();
             seen.Clear();
             unexpected.Clear();
+            failed.Clear();
             timer = new Timer { Interval = 20 };
             timer.Tick += delegate { Tick(); };
             timer.Start();
@@ -47,6 +49,7 @@ namespace 成本核算系统.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
             Assert.AreEqual(0, steps.Count, "dialogs that never showed");
             Assert.IsEmpty(unexpected, "dialogs that no step handled");
+            Assert.IsEmpty(failed, "steps that failed");
         }
 
         /// <summary>Each step handles the next dialog (not a prompt) that the program shows.</summary>
@@ -71,7 +74,18 @@ namespace 成本核算系统.Tests
                 else if (steps.Count > 0)
                 {
                     Action<Form> step = steps.Dequeue();
-                    form.BeginInvoke((MethodInvoker)delegate { step(form); });
+                    form.BeginInvoke((MethodInvoker)delegate
+                    {
+                        try
+                        {
+                            step(form);
+                        }
+                        catch (Exception e)
+                        {
+                            failed.Add(e.ToString());
+                            form.Close();
+                        }
+                    });
                 }
                 else
                 {
