@@ -26,7 +26,6 @@ namespace System.Data.OleDb
             bool create = !File.Exists(file);
             Inner = new SqliteConnection("Data Source=" + file);
             Inner.Open();
-            SqliteFunction.RegisterFunction(typeof(DateDiff));
             if (create)
             {
                 using (SqliteCommand cmd = new SqliteCommand(File.ReadAllText(Path.ChangeExtension(file, ".sql")), Inner))
@@ -185,7 +184,7 @@ namespace System.Data.OleDb
         }
     }
 
-    // Jet's DATEDIFF('m', d1, d2): the whole months from d1 to d2
+    // Jet's DATEDIFF('m', d1, d2): the whole months from d1 to d2 (Mono.Data.Sqlite registers it by its attribute)
     [SqliteFunction(Name = "DATEDIFF", Arguments = 3, FuncType = FunctionType.Scalar)]
     class DateDiff : SqliteFunction
     {
