@@ -21,11 +21,12 @@ namespace 成本核算系统.Tests
         readonly List<string> unexpected = new List<string>();
         readonly List<string> failed = new List<string>();
         Timer timer;
+        string dir;
 
         [SetUp]
         public void NewDatabase()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "camsw-" + Guid.NewGuid().ToString("N"));
+            dir = Path.Combine(Path.GetTempPath(), "camsw-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             File.Copy(Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "CAMSW.sql"), Path.Combine(dir, "CAMSW.sql"));
             DbHelperOleDb.connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(dir, "CAMSW.mdb");
@@ -47,6 +48,7 @@ namespace 成本核算系统.Tests
         {
             timer.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+            Directory.Delete(dir, true);
             Assert.AreEqual(0, steps.Count, "dialogs that never showed");
             Assert.IsEmpty(unexpected, "dialogs that no step handled");
             Assert.IsEmpty(failed, "steps that failed");
