@@ -121,7 +121,7 @@ namespace System.Data.OleDb
 
         public OleDbDataReader ExecuteReader(CommandBehavior behavior)
         {
-            return new OleDbDataReader(ToSqlite().ExecuteReader(), behavior == CommandBehavior.CloseConnection ? connection : null);
+            return new OleDbDataReader(ToSqlite().ExecuteReader(), connection);   // DbHelperOleDb asks for CloseConnection
         }
 
         public void Dispose()
@@ -158,7 +158,7 @@ namespace System.Data.OleDb
         public void Close()
         {
             reader.Close();
-            if (connection != null) connection.Close();
+            connection.Close();
         }
 
         public void Dispose()
