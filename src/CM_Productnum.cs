@@ -284,12 +284,8 @@ namespace 成本核算系统
                 {
                     this.listNew.Add(temp);
                 }
-                else
-                {
-                    this.listNew.Clear();
-                    this.listNew.Add("新增");
-                }
             }
+            if (this.listNew.Count == 0) this.listNew.Add("新增");
             this.cbo_ProductName.Items.AddRange(this.listNew.ToArray());
             // 鼠标移动到最后
             this.cbo_ProductName.SelectionStart = this.cbo_ProductName.Text.Length;

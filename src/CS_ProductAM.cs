@@ -71,7 +71,7 @@ namespace 成本核算系统
                     mb1.autoTimeCloseMessageBox(3000, "增加记录成功!");
                     this.cbo_ProductName.Text = "";
                     this.txt_EquivalentRatio.Text = "";
-                    CM_ProductEqu f3 = (CM_ProductEqu)Owner;
+                    CM_ProductEqu f3 = (CM_ProductEqu)Application.OpenForms["CM_ProductEqu"];
                     f3.Bindload1();
                     BindComboBox();
                 }
@@ -104,7 +104,7 @@ namespace 成本核算系统
                 if (i7 > 0)
                 {
                     mb1.autoTimeCloseMessageBox(3000, "增加记录成功!");
-                    CM_Productnum f7 = (CM_Productnum)Owner;
+                    CM_Productnum f7 = (CM_Productnum)Application.OpenForms["CM_Productnum"];
                     f7.BindComboBox();
                     f7.cbo_ProductNameValue = cbo_ProductName.Text;
                     BindComboBox();
@@ -140,7 +140,7 @@ namespace 成本核算系统
                     int i4 = DbHelperOleDb.MyExecuteNonQuery(sql2, parameters2);
                     if (i4 > 0)
                     {
-                        CM_ProductEqu f6 = (CM_ProductEqu)Owner;
+                        CM_ProductEqu f6 = (CM_ProductEqu)Application.OpenForms["CM_ProductEqu"];
                         f6.Bindload1();
                         mb1.autoTimeCloseMessageBox(3000, "修改记录成功!");
                         this.Close();

@@ -145,7 +145,7 @@ namespace 成本核算系统
 
         private void mnuproductnum_Click(object sender, EventArgs e)
         {
-            panel1.Controls.Clear();
+            while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             CM_Productnum outfrm = new CM_Productnum();
             outfrm.TopLevel = false;
             outfrm.Text = "产品产量增加";
@@ -173,7 +173,7 @@ namespace 成本核算系统
         {
             if (panel1.Controls.Count > 0)
             {
-                panel1.Controls.Clear();
+                while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             }
             bool IsExists = false;
             foreach (Form f in Application.OpenForms)
@@ -211,7 +211,7 @@ namespace 成本核算系统
         {
             if (panel1.Controls.Count > 0)
             {
-                panel1.Controls.Clear();
+                while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             }
             bool IsExists = false;
             foreach (Form f in Application.OpenForms)
@@ -243,7 +243,7 @@ namespace 成本核算系统
 
         private void mnuproductnumqu_Click(object sender, EventArgs e)
         {
-            panel1.Controls.Clear();
+            while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             CMS_Inquiry outfrm = new CMS_Inquiry();
             outfrm.TopLevel = false;
             outfrm.Text = "产品产量查询";
@@ -254,7 +254,7 @@ namespace 成本核算系统
 
         private void mnuUnitplantqu_Click(object sender, EventArgs e)
         {
-            panel1.Controls.Clear();
+            while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             CMS_Inquiry outfrm = new CMS_Inquiry();
             outfrm.TopLevel = false;
             outfrm.Text = "单位计划成本查询";
@@ -265,7 +265,7 @@ namespace 成本核算系统
 
         private void 产品产量变动ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            panel1.Controls.Clear();
+            while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             CM_Productnum outfrm = new CM_Productnum();
             outfrm.TopLevel = false;
             outfrm.Text = "产品产量变动";
@@ -295,7 +295,7 @@ namespace 成本核算系统
 
         private void mnuprocostsqu_Click(object sender, EventArgs e)
         {
-            panel1.Controls.Clear();
+            while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             CMS_CostQuery inm = new CMS_CostQuery();
             inm.TopLevel = false;
             inm.Text = "计划成本查询";
@@ -376,7 +376,7 @@ namespace 成本核算系统
         {
             if (panel1.Controls.Count > 0)
             {
-                panel1.Controls.Clear();
+                while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             }
             bool IsExists = false;
             foreach (Form f in Application.OpenForms)
@@ -411,7 +411,7 @@ namespace 成本核算系统
         {
             if (panel1.Controls.Count > 0)
             {
-                panel1.Controls.Clear();
+                while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             }
             bool IsExists = false;
             foreach (Form f in Application.OpenForms)
@@ -440,7 +440,7 @@ namespace 成本核算系统
         {
             if (panel1.Controls.Count > 0)
             {
-                panel1.Controls.Clear();
+                while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             }
             bool IsExists = false;
             foreach (Form f in Application.OpenForms)
@@ -476,7 +476,7 @@ namespace 成本核算系统
         {
             if (panel1.Controls.Count > 0)
             {
-                panel1.Controls.Clear();
+                while (panel1.Controls.Count > 0) panel1.Controls[0].Dispose();
             }
             bool IsExists = false;
             foreach (Form f in Application.OpenForms)

@@ -86,6 +86,21 @@ namespace 成本核算系统.Tests
         }
 
         [Test]
+        public void InquiryOpenedAgainFromTheMenuShowsAndWorks()
+        {
+            SeedCost("2026-03-01 00:00:00", "甲产品", 100, 1, 1000, 500, 300);
+            MainForm main = StartMain();
+            Menu(main, "mnuaccostqu");
+            Menu(main, "mnuReportcpm");
+            Menu(main, "mnuaccostqu");
+            CMS_Inquiry inquiry = Embedded<CMS_Inquiry>(main);
+            Assert.AreEqual("CMS_Inquiry", inquiry.Name);
+            Assert.IsTrue(inquiry.Visible);
+            Click(inquiry, "cmd_Find");
+            Assert.AreEqual(new[] { "2026年3月/甲产品/100/1800" }, Rows(Find<DataGridView>(inquiry, "dgv_Inquiry"), "期间", "产品名称", "产量", "合计"));
+        }
+
+        [Test]
         public void AMonthWithoutCostsGivesThePrompt()
         {
             SeedCost("2026-03-01 00:00:00", "甲产品", 100, 1, 1000, 500, 300);

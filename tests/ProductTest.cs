@@ -56,6 +56,34 @@ namespace 成本核算系统.Tests
             Assert.AreEqual(1, Scalar("select count(*) from TBProductList"));
         }
 
+        /// <summary>
+        /// Run as Program.Main runs the main window. Under a window manager (.ci/run starts openbox) the main window is
+        /// the active one, and Mono's ShowDialog then makes it the product dialog's Owner in place of the calling screen.
+        /// </summary>
+        [Test]
+        public void ProductDialogsRefreshTheirScreenWhenTheMainWindowIsActive()
+        {
+            SetUpUnit();
+            OnDialogs(form =>
+            {
+                MainForm main = (MainForm)form;
+                Menu(main, "设置产品约当量系数UToolStripMenuItem");
+                CM_ProductEqu equ = Embedded<CM_ProductEqu>(main);
+                Click(equ, "btn_Add");
+                Assert.AreEqual(new[] { "甲产品/件/1.5" }, Rows(Find<DataGridView>(equ, "dgv_ProductEqu")));
+                Menu(main, "产品产量NToolStripMenuItem");
+                ComboBox product = Find<ComboBox>(Embedded<CM_Productnum>(main), "cbo_ProductName");
+                product.Text = "乙产品";
+                Raise(product, "OnLeave", System.EventArgs.Empty);
+                CollectionAssert.Contains(product.Items, "乙产品");
+                Answer = DialogResult.OK;
+                main.Close();
+            },
+            add => { Fill(add, "甲产品", "件", "1.5"); add.Close(); },
+            add => Fill(add, "乙产品", "台", "2"));
+            Application.Run(new MainForm());
+        }
+
         [Test]
         public void ProductDialogReadsTheUnitListAndFindsAProduct()
         {

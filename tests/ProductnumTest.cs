@@ -47,6 +47,20 @@ namespace 成本核算系统.Tests
         }
 
         [Test]
+        public void TypingPartOfANameOffersTheProductsThatContainIt()
+        {
+            Sql("insert into TBProductList(ProductName,Unit,EquivalentRatio) values('乙产品','台',2)");
+            Sql("insert into TBProductList(ProductName,Unit,EquivalentRatio) values('丙产品','吨',3)");
+            ComboBox product = Find<ComboBox>(OpenReport(), "cbo_ProductName");
+            product.Text = "乙";
+            Raise(product, "OnTextUpdate", System.EventArgs.Empty);
+            Assert.AreEqual(new[] { "乙产品" }, product.Items);
+            product.Text = "丁";
+            Raise(product, "OnTextUpdate", System.EventArgs.Empty);
+            Assert.AreEqual(new[] { "新增" }, product.Items);
+        }
+
+        [Test]
         public void AnUnknownProductIsSetUpAndBecomesSelectable()
         {
             CM_Productnum report = OpenReport();

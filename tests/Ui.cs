@@ -49,9 +49,9 @@ namespace 成本核算系统.Tests
             timer.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
             Directory.Delete(dir, true);
+            Assert.IsEmpty(failed, "steps that failed");
             Assert.AreEqual(0, steps.Count, "dialogs that never showed");
             Assert.IsEmpty(unexpected, "dialogs that no step handled");
-            Assert.IsEmpty(failed, "steps that failed");
         }
 
         /// <summary>Each step handles the next dialog (not a prompt) that the program shows.</summary>
