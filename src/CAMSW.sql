@@ -5,4 +5,5 @@ create table TBOutput (YieldTableId integer primary key autoincrement, ProductId
 create table TBRealityCost (RealityCostId integer primary key autoincrement, Productionperiod text, ProductId integer, YieldTableId integer, ProductName text, Unit text, OutputN double, EquivalentRatio double, EquivalentConversion double, RealityMaterial double, RealityWork double, RealityMake double, RealityCost double, CloseAccounts bit default 0);
 create table TBRealityCostSum (Productionperiod text, RealityMaterialSum double, RealityWorkSum double, RealityMakeSum double, CloseAccounts bit default 0);
 create table TBUser (UserName text, UserPwd text, SysType text);
-insert into TBUser (UserName, UserPwd, SysType) values ('admin', 'admin', '管理员');
+-- UserPwd holds salt:PBKDF2 hash (CAFLoginj.HashPwd); the built-in admin's password is admin
+insert into TBUser (UserName, UserPwd, SysType) values ('admin', 'd8ad2b4f701a43bb95925ba61899519d:BB0LHPZE8tBihNDQBS+/QQHOyodlsyLHnXvpeboF2Fw=', '管理员');

@@ -61,7 +61,7 @@ namespace 成本核算系统
             OleDbParameter[] parameters =
             {
                 new OleDbParameter("@UserName", txt_UserName.Text.Trim()),
-                new OleDbParameter("@UserPwd", txt_UserPwd.Text),
+                new OleDbParameter("@UserPwd", CAFLoginj.HashPwd(txt_UserPwd.Text, null)),
                 new OleDbParameter("@SysType", cbo_SysType.Text)
             };
             if (Convert.ToInt32(DbHelperOleDb.MYExecuteScalar("select count(*) from TBUser where UserName=@UserName", parameters)) > 0)

@@ -32,12 +32,13 @@ namespace 成本核算系统
                 txt_NewPwd2.Focus();
                 return;
             }
+            object oldPwd = DbHelperOleDb.MYExecuteScalar("select UserPwd from TBUser where UserName=@UserName", new OleDbParameter("@UserName", CAFLoginj.SysAdmin));
             string sql = "update TBUser set UserPwd=@UserPwd where UserName=@UserName and UserPwd=@OldPwd";
             OleDbParameter[] parameters =
             {
-                new OleDbParameter("@UserPwd", txt_NewPwd.Text),
+                new OleDbParameter("@UserPwd", CAFLoginj.HashPwd(txt_NewPwd.Text, null)),
                 new OleDbParameter("@UserName", CAFLoginj.SysAdmin),
-                new OleDbParameter("@OldPwd", txt_OldPwd.Text)
+                new OleDbParameter("@OldPwd", CAFLoginj.HashPwd(txt_OldPwd.Text, Convert.ToString(oldPwd)))
             };
             if (DbHelperOleDb.MyExecuteNonQuery(sql, parameters) > 0)
             {

@@ -36,12 +36,13 @@ namespace 成本核算系统.Tests
             Assert.AreEqual("ACME成本核算系统", title);
             Assert.AreEqual("ACME", unit);
             Assert.AreEqual("当前操作员：admin", op);
+            Assert.AreEqual(0, Scalar("select count(*) from TBUser where UserPwd='admin'"));
         }
 
         [Test]
         public void OrdinaryUserGetsTheQueryMenusOnly()
         {
-            Sql("insert into TBUser(UserName,UserPwd,SysType) values('li','123','普通用户')");
+            Sql("insert into TBUser(UserName,UserPwd,SysType) values('li','" + CAFLoginj.HashPwd("123", null) + "','普通用户')");
             CAFLoginj login = new CAFLoginj();
             login.Show();
             LogIn(login, "li", "123");

@@ -40,6 +40,7 @@ namespace 成本核算系统.Tests
             });
             Menu(main, "mnuSysUser");
             Assert.AreEqual("操作员", LogIn("wang", "123"));
+            Assert.AreEqual(0, Scalar("select count(*) from TBUser where UserPwd='123'"));
 
             OnDialogs(dlg =>
             {
@@ -89,6 +90,7 @@ namespace 成本核算系统.Tests
             OnDialogs(ChangePassword("admin", "s3cret", "s3cret"));
             Menu(main, "mnuSysPWD");
             Assert.AreEqual("管理员", LogIn("admin", "s3cret"));
+            Assert.AreEqual(0, Scalar("select count(*) from TBUser where UserPwd='s3cret'"));
             Assert.IsNull(LogIn("admin", "admin"));
         }
 
