@@ -47,10 +47,10 @@ namespace 成本核算系统
                 mb1.autoTimeCloseMessageBox(3000, "请输入用户名:");
                 txt_ProductName.Focus();
             }
-            else if (cbo_Unit.Text == "") {
+            else if (cbo_Unit.Text == "" || cbo_Unit.Text == "请选择") {
                 mb1.autoTimeCloseMessageBox(3000, "请选择单位:");
                 cbo_Unit.Focus();
-            }else if (txt_EquivalentRatio.Text == "")
+            }else if (!double.TryParse(txt_EquivalentRatio.Text.Trim(), out EquivalentRatio1))
             {
                 mb1.autoTimeCloseMessageBox(3000, "请输入产品约当量系数:");
                 txt_EquivalentRatio.Focus();
@@ -128,13 +128,13 @@ namespace 成本核算系统
         List<string> listNew1 = new List<string>();
         public void WriteListToTextFile(List<string> List, string myFileName)
         {
-            FileStream fs = new FileStream(myFileName, FileMode.OpenOrCreate, FileAccess.Write);
+            FileStream fs = new FileStream(myFileName, FileMode.Create, FileAccess.Write);
             StreamWriter sw = new StreamWriter(fs, Encoding.GetEncoding("gb2312"));
             sw.Flush();
             sw.BaseStream.Seek(0, SeekOrigin.Begin);
             for (int i = 0; i < List.Count; i++)
             {
-                sw.WriteLine(List[i] + Environment.NewLine);
+                sw.WriteLine(List[i]);
             }
             sw.Flush();
             sw.Close();
@@ -219,6 +219,14 @@ namespace 成本核算系统
         }
         private void cmd_Modi_Click(object sender, EventArgs e)
         {
+            if (!double.TryParse(txt_EquivalentRatio.Text.Trim(), out EquivalentRatio1))
+            {
+                mb1.autoTimeCloseMessageBox(3000, "请输入产品约当量系数:");
+                txt_EquivalentRatio.Focus();
+                return;
+            }
+            ProductName1 = txt_ProductName.Text.Trim().ToString();
+            Unit1 = cbo_Unit.Text.Trim().ToString();
             string sql = "update TBProductList set ProductName=@ProductName1, Unit=@Unit1, EquivalentRatio=@EquivalentRatio1 where ProductId=@ProductId1";
             OleDbParameter[] parameters ={ 
                                            new OleDbParameter("@ProductName1",ProductName1), 

@@ -43,6 +43,12 @@ namespace 成本核算系统
 
         public static extern int ImmSimulateHotKey(IntPtr hwnd, int lngHotkey);
 
+        [DllImport("imm32.dll")]
+
+        //释放输入法上下文
+
+        public static extern bool ImmReleaseContext(IntPtr hwnd, IntPtr himc);
+
         private const int IME_CMODE_FULLSHAPE = 0x8;                   //全角
 
         private const int IME_CHOTKEY_SHAPE_TOGGLE = 0x11;      //SHIFT + SPACE 半角／全角
@@ -69,6 +75,7 @@ namespace 成本核算系统
                         ImmSimulateHotKey(this.Handle, IME_CHOTKEY_SHAPE_TOGGLE);
                 }
             }
+            ImmReleaseContext(this.Handle, Imc);
         }
         public static double EquivalentRatio2 = 0;     //约当量系数
         public static string ProductName2 = "";       //产品名称
@@ -167,15 +174,15 @@ namespace 成本核算系统
         {
             if (this.dgv_ProductEqu.CurrentCell != null && this.dgv_ProductEqu.CurrentCell.RowIndex != -1)
             {
-                CS_ProductAM uti = new CS_ProductAM();
-                uti.Owner = this;
-                uti.Text = "产品修改";
-                uti.ShowDialog();
-
                 ProductId2 = Convert.ToInt32(this.dgv_ProductEqu.CurrentRow.Cells["dgv_ProductId"].Value.ToString()); //产品ID
                 ProductName2 = this.dgv_ProductEqu.CurrentRow.Cells["dgv_ProductName"].Value.ToString();       //产品名称
                 Unit2 = this.dgv_ProductEqu.CurrentRow.Cells["dgv_Unit"].Value.ToString();      //单位
                 EquivalentRatio2 = Double.Parse(this.dgv_ProductEqu.CurrentRow.Cells["dgv_EquivalentRatio"].Value.ToString());       //约当量系数 
+
+                CS_ProductAM uti = new CS_ProductAM();
+                uti.Owner = this;
+                uti.Text = "产品修改";
+                uti.ShowDialog();
               
             }
             else
@@ -200,6 +207,7 @@ namespace 成本核算系统
             {
 
                 #region
+                ProductId2 = Convert.ToInt32(this.dgv_ProductEqu.CurrentRow.Cells["dgv_ProductId"].Value.ToString()); //产品ID
                 string sql = "Delete from TBProductList where ProductId=@ProductId2";
                 OleDbParameter[] opm1 = new OleDbParameter[1]                              //返回影响条数
                 {                            

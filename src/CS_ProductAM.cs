@@ -36,7 +36,7 @@ namespace 成本核算系统
                 cbo_Unit.Focus();
                 return;
             }
-            if (this.txt_EquivalentRatio.Text == "")
+            if (!double.TryParse(this.txt_EquivalentRatio.Text.Trim(), out EquivalentRatio1))
             {
                 mb1.autoTimeCloseMessageBox(3000, "请输入产品约当量系数:");
                 txt_EquivalentRatio.Focus();
@@ -233,6 +233,7 @@ namespace 成本核算系统
             sdr1.Close();
 
 
+            cbo_Unit.Items.Clear();
             string strSQL2 = "select distinct Unit from TBProductList";
             OleDbDataReader sdr2 = DbHelperOleDb.MyExecuteReader(strSQL2);
             while (sdr2.Read())

@@ -35,10 +35,11 @@ namespace 成本核算系统.Tests
                 Fill(add, "甲产品", "件", "1.5");
                 Fill(add, "乙产品", "台", "2");
                 Fill(add, "甲产品", "件", "3");
+                Fill(add, "丁产品", "件", "-");
                 add.Close();
             });
             Click(equ, "btn_Add");
-            Assert.AreEqual(new[] { "增加记录成功!", "增加记录成功!", "产品名称不能重复!" }, Prompts);
+            Assert.AreEqual(new[] { "增加记录成功!", "增加记录成功!", "产品名称不能重复!", "请输入产品约当量系数:" }, Prompts);
             Assert.AreEqual(new[] { "甲产品/件/1.5", "乙产品/台/2" }, Rows(grid));
 
             OnDialogs(modi =>
@@ -46,11 +47,13 @@ namespace 成本核算系统.Tests
                 Assert.AreEqual("乙产品", Find<ComboBox>(modi, "cbo_ProductName").Text);
                 Fill(modi, "丙产品", "吨", "2.5");
             });
-            ClickRow(grid, 1);
+            ClickRow(grid, 0);
+            Raise(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Down));     // the row changed with the keyboard
             Click(equ, "cmd_Modi");
             Assert.AreEqual(new[] { "甲产品/件/1.5", "丙产品/吨/2.5" }, Rows(grid));
 
-            ClickRow(grid, 0);
+            ClickRow(grid, 1);
+            Raise(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Up));
             Click(equ, "cmd_Delete");
             Assert.AreEqual(new[] { "丙产品/吨/2.5" }, Rows(grid));
             Assert.AreEqual(1, Scalar("select count(*) from TBProductList"));
@@ -96,6 +99,18 @@ namespace 成本核算系统.Tests
                 Raise(Find<Button>(dlg, "cmd_find"), "OnClick", System.EventArgs.Empty);
                 Assert.AreEqual("1.5", Find<TextBox>(dlg, "txt_EquivalentRatio").Text);
                 Assert.AreEqual("件", Find<ComboBox>(dlg, "cbo_Unit").Text);
+                SetText(dlg, "cbo_Unit", "台");
+                SetText(dlg, "txt_EquivalentRatio", "-");
+                Click(dlg, "cmd_Modi");
+                SetText(dlg, "txt_EquivalentRatio", "2.5");
+                Click(dlg, "cmd_Modi");
+                SetText(dlg, "txt_ProductName", "乙产品");
+                Find<ComboBox>(dlg, "cbo_Unit").SelectedIndex = 0;      // 请选择
+                SetText(dlg, "txt_EquivalentRatio", "1");
+                Click(dlg, "btn_Add");
+                SetText(dlg, "cbo_Unit", "件");
+                SetText(dlg, "txt_EquivalentRatio", "-");
+                Click(dlg, "btn_Add");
                 dlg.Close();
             });
             // the dialog reads 1.txt beside the program; under nunit-console the program's folder is nunit's own
@@ -110,6 +125,8 @@ namespace 成本核算系统.Tests
             {
                 if (placed) File.Delete(units);
             }
+            Assert.AreEqual(new[] { "请输入产品约当量系数:", "修改记录成功!", "请选择单位:", "请输入产品约当量系数:" }, Prompts);
+            Assert.AreEqual("甲产品/台/2.5", Scalar("select ProductName||'/'||Unit||'/'||EquivalentRatio from TBProductList"));
         }
     }
 }
