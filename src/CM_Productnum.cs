@@ -310,7 +310,7 @@ namespace 成本核算系统
                 this.cmd_Modi.Enabled = false;
                 this.cmd_Delete.Enabled = false;
                 this.txt_Output.Enabled = false;
-                this.label2.Visible = false;
+                this.label2.Visible = true;
             }
             else
             {
@@ -318,6 +318,7 @@ namespace 成本核算系统
                 this.cmd_Modi.Enabled = true;
                 this.cmd_Delete.Enabled = true;
                 this.txt_Output.Enabled = true;
+                this.label2.Visible = false;
             }
         }
         private void cmd_Add_Click(object sender, EventArgs e)
@@ -366,6 +367,7 @@ namespace 成本核算系统
                 }
                 catch (Exception)
                 {
+                    mb2.autoTimeCloseMessageBox(5000, "增加记录失败！");
                     return;
                 }
             }
@@ -390,6 +392,7 @@ namespace 成本核算系统
                 }
                 else
                 {
+                    sdr.Close();
                     //清空
                     this.cbo_ProductName.Text = "";
                     //产品资料数据
@@ -418,7 +421,7 @@ namespace 成本核算系统
                 this.txt_YieldTableId.Text = DGV.Rows[rowindex].Cells["DGV_YieldTableId"].Value.ToString();
                 YieldTableId1 = Convert.ToInt32(DGV.CurrentRow.Cells["DGV_YieldTableId"].Value.ToString());
                 this.dtp_ProductionperiodM = this.dtp_Productionperiod.Text;
-                cbo_ProductNameM = this.dtp_Productionperiod.Text;
+                cbo_ProductNameM = this.cbo_ProductName.Text;
                 this.cbo_UnitM = this.cbo_Unit.Text;
                 this.txt_OutputM = this.txt_Output.Text;
                 this.txt_ProductIdM = this.txt_ProductId.Text;
@@ -446,7 +449,7 @@ namespace 成本核算系统
             }
             else
             {
-                if (this.dtp_ProductionperiodM == this.dtp_Productionperiod.Text && this.cbo_ProductNameM == this.dtp_Productionperiod.Text && this.cbo_UnitM == this.cbo_Unit.Text
+                if (this.dtp_ProductionperiodM == this.dtp_Productionperiod.Text && this.cbo_ProductNameM == this.cbo_ProductName.Text && this.cbo_UnitM == this.cbo_Unit.Text
                     && this.txt_OutputM == this.txt_Output.Text && this.txt_ProductIdM == this.txt_ProductId.Text)
                 {
                     return;
@@ -511,6 +514,7 @@ namespace 成本核算系统
                     // 如果对话框的按钮是“Yes”按钮，
                     case DialogResult.Yes:
 
+                        int result = 0;
                         foreach (DataGridViewRow row in DGV.SelectedRows)
                         {
                             YieldTableId1 = Convert.ToInt32(row.Cells["DGV_YieldTableId"].Value.ToString());
@@ -521,10 +525,11 @@ namespace 成本核算系统
                   new OleDbParameter("@YieldTableId1" ,  YieldTableId1)
                    };
 
-                            int result = DbHelperOleDb.MyExecuteNonQuery(sql, parameters);
+                            result += DbHelperOleDb.MyExecuteNonQuery(sql, parameters);
                         }
                         this.DGV_Cellload();
-                        mb1.autoTimeCloseMessageBox(3000, "删除记录成功！"); this.cbo_ProductName.Text = "";
+                        if (result > 0) mb1.autoTimeCloseMessageBox(3000, "删除记录成功！"); else mb2.autoTimeCloseMessageBox(5000, "删除记录失败！");
+                        this.cbo_ProductName.Text = "";
                         this.cbo_Unit.Text = "";
                         this.txt_Output.Text = "";
                         this.txt_ProductId.Text = "";
@@ -623,6 +628,7 @@ namespace 成本核算系统
                 {
                     mb1.autoTimeCloseMessageBox(3000, "没有查找到数据!");
                     this.label2.Visible = false;
+                    sdr0.Close();
                     return;
                 }
                 sdr0.Close();
@@ -672,6 +678,7 @@ namespace 成本核算系统
                 this.cmd_Delete.Enabled = false;
                 this.cmd_Modi.Enabled = false;
                 this.cmd_Add.Enabled = true;
+                sdr0.Close();
                 return;
             }
 
@@ -722,7 +729,7 @@ namespace 成本核算系统
         }
         private void cbo_ProductName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.cbo_ProductName.SelectedItem.ToString() == "新增")
+            if (this.cbo_ProductName.SelectedItem != null && this.cbo_ProductName.SelectedItem.ToString() == "新增")
             {
                 //清空
                 this.cbo_ProductName.Text = "";
