@@ -310,9 +310,10 @@ namespace 成本核算系统
                               "Provider=Microsoft.Jet.OLEDB.4.0;" +
                               "Data Source=C:\\sTemp3.mdb;" +
                               "Jet OLEDB:Database Password = YOUR_DB_PASSWORD; ";
-            System.IO.File.Copy(Path.Combine(Application.StartupPath, "CAMSW.mdb"), "C:\\sTemp3.mdb");
-            AccessCompact("C:\\sTemp3.mdb");
-            System.IO.File.Delete("C:\\sTemp3.mdb");
+            string sTemp3 = Path.Combine(Path.GetTempPath(), "sTemp3.mdb");
+            System.IO.File.Copy(Path.Combine(Application.StartupPath, "CAMSW.mdb"), sTemp3, true);
+            AccessCompact(sTemp3);
+            System.IO.File.Delete(sTemp3);
         }
         public void AccessCompact(string sDB)
         {
@@ -322,7 +323,7 @@ namespace 成本核算系统
                             MessageBoxIcon.Question) == DialogResult.OK)
             {
                 sDBPath = sDB;
-                sDestDBPath = "C:\\sTemp.mdb";
+                sDestDBPath = Path.Combine(Path.GetTempPath(), "sTemp.mdb");
                 sConn = "Provider=Microsoft.Jet.OLEDB.4.0;" +
                 "Data Source= " + sDBPath + ";" +
                 "Jet OLEDB:Database Password = YOUR_DB_PASSWORD";
@@ -334,6 +335,7 @@ namespace 成本核算系统
                 try
                 {
                     JetEngine jetEngine = (JetEngine)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("{DE88C160-FF2C-11D1-BB6F-00C04FAE22DA}")));
+                    System.IO.File.Delete(sDestDBPath);
                     jetEngine.CompactDatabase(sConn, sDestConn);
                     System.IO.File.Copy(sDestDBPath, Application.StartupPath + "\\CAMSW.mdb", true);
                     System.IO.File.Delete(sDestDBPath);

@@ -44,6 +44,31 @@ namespace 成本核算系统.Tests
         }
 
         [Test]
+        public void CompactingOverALeftoverTempFileRunsToTheEnginesAnswer()
+        {
+            MainForm main = StartMain();
+            string temp = Path.Combine(Path.GetTempPath(), "sTemp3.mdb");
+            File.WriteAllText(temp, "left from an earlier run");
+            // the program compacts CAMSW.mdb beside itself; under nunit-console that is nunit's folder
+            string data = Path.Combine(Application.StartupPath, "CAMSW.mdb");
+            bool placed = !File.Exists(data);
+            if (placed) File.Copy(DataFile, data);
+            Answer = DialogResult.OK;
+            try
+            {
+                Menu(main, "mnuShrinkDB");
+            }
+            finally
+            {
+                if (placed) File.Delete(data);
+            }
+            // the question, then the error of Jet's COM compactor, which exists only on Windows
+            Assert.AreEqual(2, Prompts.Count);
+            StringAssert.StartsWith("“压缩修复数据库”", Prompts[0]);
+            Assert.IsFalse(File.Exists(temp));
+        }
+
+        [Test]
         public void AnEmptyPathOrAFailedCopyIsReported()
         {
             MainForm main = StartMain();
