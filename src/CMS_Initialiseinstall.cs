@@ -66,12 +66,12 @@ namespace 成本核算系统
             string  pUnitAdd = txt_UnitAdd.Text.ToString().Trim();  //单位地址
             string  pPostCode = txt_PostCode.Text.ToString().Trim();  //单位邮编
             string  pEnterpriseweb = txt_Enterpriseweb.Text.ToString().Trim();  //单位网站
-            if (txt_UnitName.Text == string.Empty)
+            if (txt_UnitName.Text.Trim() == string.Empty)
             {
                 mb1.autoTimeCloseMessageBox(3000, "请输入单位名称:");                               //自动消失提示框
                 txt_UnitName.Focus();
             }
-            else if (txt_StandardMoney.Text == string.Empty)
+            else if (txt_StandardMoney.Text.Trim() == string.Empty)
             {
                 mb1.autoTimeCloseMessageBox(3000, "请输入记账本位币:");                               //自动消失提示框
                 txt_StandardMoney.Focus();

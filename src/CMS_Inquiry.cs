@@ -29,7 +29,10 @@ namespace 成本核算系统
         {
             string sql = "select Productionperiod as 期间, ProductName as 产品名称, Unit as 单位, OutputN as 产量, EquivalentRatio as 系数, EquivalentConversion as 折算量, " +
                          "RealityMaterial as 直接材料, RealityWork as 直接人工, RealityMake as 制造费用, RealityCost as 合计 from TBRealityCost where DATEDIFF('m',Productionperiod,@dt1)=0";
-            DataTable dt = DbHelperOleDb.ExecuteDataTable(sql, new OleDbParameter("@dt1", dt1));
+            DataTable db = DbHelperOleDb.ExecuteDataTable(sql, new OleDbParameter("@dt1", dt1));
+            DataTable dt = db.Clone();
+            dt.Columns["期间"].DataType = typeof(string);      //期间显示为年月文字
+            foreach (DataRow row in db.Rows) dt.ImportRow(row);
             foreach (DataRow row in dt.Rows)
             {
                 row["期间"] = DateTime.Parse(row["期间"].ToString()).ToString("yyyy年M月");

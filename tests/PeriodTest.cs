@@ -62,6 +62,10 @@ namespace 成本核算系统.Tests
         [Test]
         public void InquiryListsTheChosenMonthsCosts()
         {
+            // the period column typed as a date, as Jet's Date/Time column comes back
+            string create = (string)Scalar("select sql from sqlite_master where name='TBRealityCost'");
+            Sql("drop table TBRealityCost");
+            Sql(create.Replace("Productionperiod text", "Productionperiod datetime"));
             SeedCost("2026-02-01 00:00:00", "甲产品", 100, 1, 1000, 500, 300);
             SeedCost("2026-03-01 00:00:00", "乙产品", 50, 2, 800, 400, 200);
             MainForm main = StartMain();
