@@ -56,16 +56,16 @@ namespace 成本核算系统
         //创建账套
         private void cmd_OK_Click(object sender, System.EventArgs e)
         {
-            PUnitName = txt_UnitName.Text.ToString().Trim();     //单位名称  
-            PStandardMoney = txt_StandardMoney.Text.ToString().Trim(); //账本位币
+            PUnitName = txt_UnitName.Text.Trim();     //单位名称  
+            PStandardMoney = txt_StandardMoney.Text.Trim(); //账本位币
             PDInitialiseDate =Convert.ToDateTime(DTP_InitialiseDate.Value);   //账套启始日期         
             PNotCosingDate = PDInitialiseDate;                 //账套启用日期未结账的日期
 
-            string  pEmail = txt_Email.Text.ToString().Trim();  //邮箱
-            string  pUnitTel = txt_UnitTel.Text.ToString().Trim();  //单位电话
-            string  pUnitAdd = txt_UnitAdd.Text.ToString().Trim();  //单位地址
-            string  pPostCode = txt_PostCode.Text.ToString().Trim();  //单位邮编
-            string  pEnterpriseweb = txt_Enterpriseweb.Text.ToString().Trim();  //单位网站
+            string  pEmail = txt_Email.Text.Trim();  //邮箱
+            string  pUnitTel = txt_UnitTel.Text.Trim();  //单位电话
+            string  pUnitAdd = txt_UnitAdd.Text.Trim();  //单位地址
+            string  pPostCode = txt_PostCode.Text.Trim();  //单位邮编
+            string  pEnterpriseweb = txt_Enterpriseweb.Text.Trim();  //单位网站
             if (txt_UnitName.Text.Trim() == string.Empty)
             {
                 mb1.autoTimeCloseMessageBox(3000, "请输入单位名称:");                               //自动消失提示框

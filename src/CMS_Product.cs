@@ -57,8 +57,8 @@ namespace 成本核算系统
             }
             else
             {
-                ProductName1 = txt_ProductName.Text.Trim().ToString();
-                Unit1 = cbo_Unit.Text.Trim().ToString();
+                ProductName1 = txt_ProductName.Text.Trim();
+                Unit1 = cbo_Unit.Text.Trim();
                 EquivalentRatio1 = Convert.ToDouble(txt_EquivalentRatio.Text.Trim());
                 string sql = "insert into TBProductList(ProductName,Unit,EquivalentRatio)" + "values(@ProductName1,@Unit1,@EquivalentRatio1)";
                 OleDbParameter[] parameters = {
@@ -88,7 +88,7 @@ namespace 成本核算系统
             }
             if (txt_ProductName.Text != "")
             {
-                ProductName1 = txt_ProductName.Text.Trim().ToString();
+                ProductName1 = txt_ProductName.Text.Trim();
                 string sql = "select * from TBProductList where ProductName=@ProductName1";
                 OleDbParameter[] parameters = { new OleDbParameter("@ProductName1", ProductName1) };
                 OleDbDataReader reader = DbHelperOleDb.MyExecuteReader(sql, parameters);
@@ -225,8 +225,8 @@ namespace 成本核算系统
                 txt_EquivalentRatio.Focus();
                 return;
             }
-            ProductName1 = txt_ProductName.Text.Trim().ToString();
-            Unit1 = cbo_Unit.Text.Trim().ToString();
+            ProductName1 = txt_ProductName.Text.Trim();
+            Unit1 = cbo_Unit.Text.Trim();
             string sql = "update TBProductList set ProductName=@ProductName1, Unit=@Unit1, EquivalentRatio=@EquivalentRatio1 where ProductId=@ProductId1";
             OleDbParameter[] parameters ={ 
                                            new OleDbParameter("@ProductName1",ProductName1), 

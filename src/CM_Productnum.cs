@@ -46,7 +46,7 @@ namespace 成本核算系统
                     // 检查当前是否为全角输入  
                     if ((iMode & IME_CMODE_FULLSHAPE) > 0)
                         //切换到半角输入  
-                        ImmSimulateHotKey(this.Handle, (int)IME_CHOTKEY_SHAPE_TOGGLE);
+                        ImmSimulateHotKey(this.Handle, IME_CHOTKEY_SHAPE_TOGGLE);
                 }
 
             }
@@ -377,7 +377,7 @@ namespace 成本核算系统
         {
             if (this.cbo_ProductName.Text != "")
             {
-                ProductName1 = this.cbo_ProductName.Text.Trim().ToString();
+                ProductName1 = this.cbo_ProductName.Text.Trim();
                 string sql200 = @"select ProductId,Unit from TBProductList where ProductName=@ProductName1";
                 OleDbParameter[] parameters =
                 {
@@ -457,7 +457,7 @@ namespace 成本核算系统
 
                 else
                 {
-                    Productionperiod1 = Convert.ToDateTime(this.dtp_Productionperiod.Text.ToString());
+                    Productionperiod1 = Convert.ToDateTime(this.dtp_Productionperiod.Text);
                     ProductId1 = Convert.ToInt32(this.txt_ProductId.Text.Trim());
                     OutputN1 = Convert.ToDouble(this.txt_Output.Text.Trim());
                     YieldTableId1 = Convert.ToInt32(this.txt_YieldTableId.Text.Trim());
@@ -600,7 +600,7 @@ namespace 成本核算系统
             else
             {
                 this.DGV.Rows.Clear();
-                ProductName1 = this.cbo_ProductName.Text.Trim().ToString();
+                ProductName1 = this.cbo_ProductName.Text.Trim();
                 Productionperiod1 = DateTime.Parse(dtp_Productionperiod.Text);
 
                 string sql0 = @"select TBOutput.YieldTableId as a1,TBOutput.OutputN as a2,TBOutput.Productionperiod as a3,TBOutput.ProductId as a4,TBProductList.ProductName as a6,TBProductList.Unit as a8 from TBOutput inner join TBProductList on TBOutput.ProductId=TBProductList.ProductId where ProductName=@ProductName1 ";

@@ -42,8 +42,8 @@ namespace 成本核算系统
                 txt_EquivalentRatio.Focus();
                 return;
             }
-            ProductName1 = cbo_ProductName.Text.Trim().ToString();
-            Unit1 = cbo_Unit.Text.Trim().ToString();
+            ProductName1 = cbo_ProductName.Text.Trim();
+            Unit1 = cbo_Unit.Text.Trim();
             EquivalentRatio1 = Convert.ToDouble(txt_EquivalentRatio.Text.Trim());
             //创建可用于查询、添加、删除、新建、修改数据库语句
             if (this.Text == "产品增加")
@@ -119,13 +119,13 @@ namespace 成本核算系统
             }
             if (this.Text == "产品修改")
             {
-                if (txt_EquivalentRatioM == txt_EquivalentRatio.Text.ToString() && cbo_ProductNameM == cbo_ProductName.Text.ToString() && cbo_UnitM == cbo_Unit.Text.ToString())
+                if (txt_EquivalentRatioM == txt_EquivalentRatio.Text && cbo_ProductNameM == cbo_ProductName.Text && cbo_UnitM == cbo_Unit.Text)
                 {
                     return;
                 }
                 else
                 {
-                    EquivalentRatio1 = Convert.ToDouble(txt_EquivalentRatio.Text.ToString());
+                    EquivalentRatio1 = Convert.ToDouble(txt_EquivalentRatio.Text);
                     ProductName1 = this.cbo_ProductName.Text;
                     Unit1 = this.cbo_Unit.Text;
                     ProductId1 = CM_ProductEqu.ProductId2;
