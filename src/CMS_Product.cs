@@ -122,7 +122,7 @@ namespace 成本核算系统
             cbo_Unit.SelectedIndex = 0;
             BindComboBox();
         }
-        List<string> listOnit = new List<string>();
+        List<string> listUnit = new List<string>();
         List<string> listNew = new List<string>();
         List<string> Na = new List<String>();
         List<string> listNew1 = new List<string>();
@@ -156,8 +156,8 @@ namespace 成本核算系统
         }
         private void BindComboBox()
         {
-            listOnit = ReadTextFileToList(Path.Combine(Application.StartupPath, "1.txt"));
-            cbo_Unit.Items.AddRange(listOnit.ToArray());
+            listUnit = ReadTextFileToList(Path.Combine(Application.StartupPath, "1.txt"));
+            cbo_Unit.Items.AddRange(listUnit.ToArray());
         }
         private void cbo_Unit_Leave(object sender, EventArgs e)
         {
@@ -185,7 +185,7 @@ namespace 成本核算系统
         {
             cbo_Unit.Items.Clear();
             listNew.Clear();
-            foreach (string item in listOnit)
+            foreach (string item in listUnit)
             {
                 if (item.Contains(cbo_Unit.Text))
                 {

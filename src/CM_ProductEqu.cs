@@ -211,7 +211,7 @@ namespace 成本核算系统
                 string sql = "Delete from TBProductList where ProductId=@ProductId2";
                 OleDbParameter[] opm1 = new OleDbParameter[1]                              //返回影响条数
                 {                            
-                            new OleDbParameter("@ProductId1",ProductId2)          //产品ID
+                            new OleDbParameter("@ProductId2",ProductId2)          //产品ID
                         };
                 int Mdelete = DbHelperOleDb.MyExecuteNonQuery(sql, opm1);
                 if (Mdelete > 0)
