@@ -16,7 +16,6 @@ namespace 成本核算系统
                 SetWindowPos(IntPtr hWnd, IntPtr hWndInsertAfter, int X, int Y, int cx, int cy, uint uFlags);
 
         #region
-        private function f = new function();
         AutoTimeClose mb1 = new AutoTimeClose();
  
         #endregion
